@@ -114,6 +114,7 @@ namespace Ashleys_beauty
                     BoozooButton.Visibility = Visibility.Hidden;
                     ScrapeButton.Visibility = Visibility.Hidden;
                     BonButton.Visibility = Visibility.Hidden;
+                    ShaButton.Visibility = Visibility.Hidden;
                     AshlyBox.Visibility = Visibility.Hidden;
                     
                     RUNButton.Visibility = Visibility.Visible;
