@@ -193,7 +193,7 @@ namespace Ashleys_beauty
 
         /// <summary>
         /// Needs "ScrapeKey" from Banny. Without GlassesV it gives "BanFood"; with GlassesV worn in
-        /// Cinventory it gives "Tape", which opens the ending in Billy's room.
+        /// Cinventory it gives "Tape", which opens the ending in Billy's room. Each is given once.
         /// </summary>
         private void ScrapeButton_Click(object sender, RoutedEventArgs e)
         {
@@ -201,14 +201,12 @@ namespace Ashleys_beauty
             {
                 imageBox.Source = new BitmapImage(new Uri("media\\Screenshot 2022-04-23 123245.png", UriKind.Relative));
                 world.player.currentLocation.name = "";
-                if(Utilitys.GetAllItemNames(world.player.inventory).Contains("BanFood"))
+                if(Utilitys.GetAllItemNames(world.player.inventory).Contains("BanFood") || Utilitys.GetAllItemNames(world.player.inventory).Contains("Tape"))
                 {
                     LocationInformationBox.Text = "ive already been here, nothing else for now..at least " + world.player.currentLocation.name + ".";
 
                 }
-                // This check runs after the earlier one, so its text replaces any message that
-                // check set.
-                if (Utilitys.GetAllCItemNames(world.player.Cinventory).Contains("GlassesV"))
+                else if (Utilitys.GetAllCItemNames(world.player.Cinventory).Contains("GlassesV"))
                 {
                     imageBox.Source = new BitmapImage(new Uri("media\\Screenshot 2022-04-23 115935.png", UriKind.Relative));
                     LocationInformationBox.Text = "Holy moly I found It!! " + world.player.currentLocation.name + ".";
@@ -231,8 +229,8 @@ namespace Ashleys_beauty
         }
 
         /// <summary>
-        /// Needs "BannyKey". Having BanFood trades it for the glasses; otherwise the visit gives
-        /// "ScrapeKey".
+        /// Needs "BannyKey". Having BanFood trades it for the glasses; otherwise the first visit
+        /// gives "ScrapeKey".
         /// </summary>
         private void BannyButton_Click(object sender, RoutedEventArgs e)
         {
@@ -240,12 +238,12 @@ namespace Ashleys_beauty
             {
                 imageBox.Source = new BitmapImage(new Uri("media\\banny stand.png", UriKind.Relative));
                 world.player.currentLocation.name = "";
-                if (Utilitys.GetAllItemNames(world.player.inventory).Contains("ScrapeKey"))
+                if (Utilitys.GetAllItemNames(world.player.inventory).Contains("ScrapeKey") && !Utilitys.GetAllItemNames(world.player.inventory).Contains("BanFood"))
                 {
-                    LocationInformationBox.Text += "ive already been here, nothing else for now..at least " + world.player.currentLocation.name + ".";
+                    LocationInformationBox.Text = "ive already been here, nothing else for now..at least " + world.player.currentLocation.name + ".";
 
                 }
-                if (Utilitys.GetAllItemNames(world.player.inventory).Contains("BanFood"))
+                else if (Utilitys.GetAllItemNames(world.player.inventory).Contains("BanFood"))
                 {
                     LocationInformationBox.Text = "The Rabbit vomits something out its mouth onto the floor.";
                     LocationInformationBox.Text += "well thats freaking digusting...";
@@ -254,6 +252,7 @@ namespace Ashleys_beauty
                     // The glasses go into the clothing list, which is what Scrape checks for when
                     // it grants the tape.
                     world.player.AddCItemtoInventory("GlassesV");
+                    world.player.inventory.RemoveAll(i => i.name == "BanFood");
                     GlassesButton.Visibility = Visibility.Visible;
                     GlassesButtonOff.Visibility = Visibility.Visible;
                 }
