@@ -56,10 +56,7 @@ namespace Ashleys_beauty
         /// </summary>
         public string GetClothInformation()
         {
-            string playerInformation = "";
-            
-            playerInformation += Utilitys.GetAllCItemNames(Cinventory);
-            return playerInformation;
+            return Utilitys.GetAllCItemNames(Cinventory);
         }
     }
 }
